@@ -13,7 +13,7 @@ namespace ExpandableListView.View {
 
         protected override void OnAppearing() {
             base.OnAppearing();
-            // The view model's data is loaded each time the page is shown.
+            // Appearing is what triggers the view model's initial load.
             ((ExamplePageViewModel)BindingContext).LoadDataCommand.Execute(null);
         }
     }
