@@ -3,7 +3,6 @@
 using System;
 using ExpandableListView;
 using Host;
-using Xamarin.Forms;
 
 StandInPlatform.Init();
 var app = new App();
