@@ -16,6 +16,9 @@ namespace Host
 
         public static ITemplatedItemsList<Cell> Group(ListView listView, int group) => Groups(listView).GetGroup(group);
 
+        /// <summary>The views of a group's header cell.</summary>
+        public static IEnumerable<View> Header(ListView listView, int group) => Views(((ViewCell)Group(listView, group).HeaderContent).View);
+
         /// <summary>One line a group (number, header texts, header image file), then one line a row.</summary>
         public static string Draw(ListView listView)
         {
@@ -23,7 +26,7 @@ namespace Host
             for (var g = 0; g < GroupCount(listView); g++)
             {
                 var group = Group(listView, g);
-                var header = Views(((ViewCell)group.HeaderContent).View).ToList();
+                var header = Header(listView, g).ToList();
                 screen.AppendLine($"{g}. {Texts(header)} [{string.Join(" ", header.OfType<Image>().Select(ImageFile))}]");
                 foreach (var cell in group)
                 {
@@ -38,7 +41,7 @@ namespace Host
         /// <summary>Delivers a tap on the header of the given group, as the phone's touch handling does.</summary>
         public static void TapHeader(ListView listView, int group)
         {
-            foreach (var view in Views(((ViewCell)Group(listView, group).HeaderContent).View))
+            foreach (var view in Header(listView, group))
             {
                 foreach (var tap in view.GestureRecognizers.OfType<TapGestureRecognizer>())
                 {

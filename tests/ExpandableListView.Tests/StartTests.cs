@@ -18,7 +18,7 @@ namespace ExpandableListView.Tests
             page.SendAppearing();
             var listView = Screen.ListViewOf(page);
             Assert.Equal(31, Screen.GroupCount(listView));
-            var header = Screen.Views(((ViewCell)Screen.Group(listView, 0).HeaderContent).View).ToList();
+            var header = Screen.Header(listView, 0).ToList();
             Assert.Equal("الاقتصاد", header.OfType<Label>().First().Text);
             Assert.Equal("up", Screen.ImageFile(header.OfType<Image>().Single()));
             Assert.Equal(60, Screen.Group(listView, 0).Count);
