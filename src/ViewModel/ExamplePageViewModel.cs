@@ -248,9 +248,8 @@ namespace ExpandableListView.ViewModel
                 },
             };
 
-            // These books are created once and held in locals so the same instances can be listed
-            // in the group below. Every place a local appears in that group refers to the same
-            // Country object, not a copy.
+            // These books are created once and held in locals, and the group below lists each of
+            // them once, between its inline books 1-701-0079 and 1-701-0090.
             var writingForBusiness = new Country("Writing English for business", "Bernard Bater & Gerald  Lees", "1-701-0080");
             var communicativeGrammar = new Country("A communicative grammar of English", "Geoffrey  Leech  Fan  Svartvik", "1-701-0081");
             var studentsGrammar = new Country("A student's grammar of the English language", "Sidney Greenaum Randolph Quirk", "1-701-0082");
@@ -262,9 +261,8 @@ namespace ExpandableListView.ViewModel
             var studyProgrammes = new Country("Courses and study Programmes in English ", "Study in the    Netherlands", "1-701-0088");
             var englishSyntax = new Country("English syntax: A grammar for English language professionals", "Roderick A. Jacobs", "1-701-0089");
 
-            // This group holds the inline books first and then the shared instances declared
-            // above. Each listed reference adds one entry, so a local listed twice shows as two
-            // rows backed by one object.
+            // This group holds the inline books and the shared instances declared above. Each
+            // listed reference adds one entry, so every shelf code shows in one row.
             var continent2 = new Continent
             {
                 Name = "اللغة الانجليزية",
@@ -329,7 +327,7 @@ namespace ExpandableListView.ViewModel
                     new Country("Using computers in language teaching", "John de Szendeffy", "1-701-0057"),
                     new Country("Working with words. A guide to teaching and learning vocabulary", "Ruth Gairns & Stuart Redman", "1-701-0058"),
                     new Country("World Englishes: implications for international communication and English", "Andy Kirkpatrick", "1-701-0059"),
-                    new Country("College writing skills with readings", "John Langan", "1-701-0059"),
+                    new Country("College writing skills with readings", "John Langan", "1-701-0060"),
                     new Country("Developing reading skills", "Francoise Grellet", "1-701-0061"),
                     new Country("World Englishishes", "Jennifer Jenkins", "1-701-0062"),
                     new Country("Reading extra", "Liz Driscoll", "1-701-0063"),
@@ -341,24 +339,14 @@ namespace ExpandableListView.ViewModel
                     new Country("Exploring the dynamics of second language writing", "Barbara Karoll", "1-701-0069"),
                     new Country("An introduction", "A. Radford M. Atkinson D. Britain H. Clahsen A. Spencer", "1-701-0070"),
                     new Country("An introduction to English phonetics", "Richard Ogden", "1-701-0071"),
-                    new Country("An introduction to English morphology", "Andrew Carstairs - McCarthy", "1-721- 0072"),
+                    new Country("An introduction to English morphology", "Andrew Carstairs - McCarthy", "1-701-0072"),
                     new Country("Learn to write", "O. Ashab & Gorla", "1-701-0073"),
                     new Country("MLA Handbook for writers of research papers", "Joseph Gibaldi", "1-701-0074"),
                     new Country("Practice and progress. Supplementary written exercises", "L. G. Alexander", "1-701-0075"),
-                    new Country("Real Writing 1,2,3,4 with answers", "Graham Palmer", "1-761-0076"),
+                    new Country("Real Writing 1,2,3,4 with answers", "Graham Palmer", "1-701-0076"),
                     new Country("Second language writing", "Barbara Kroll", "1-701-0077"),
                     new Country("Writing", "Tricia Hedge", "1-701-0078"),
                     new Country("American cultural studies", "Neil Campbell Alasdairkean", "1-701-0079"),
-                    writingForBusiness,
-                    communicativeGrammar,
-                    studentsGrammar,
-                    advancedCourse,
-                    advancedGrammar,
-                    grammarAtoZ,
-                    functionalGrammar,
-                    cambridgeGrammar,
-                    studyProgrammes,
-                    englishSyntax,
                     writingForBusiness,
                     communicativeGrammar,
                     studentsGrammar,

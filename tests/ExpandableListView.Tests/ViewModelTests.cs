@@ -31,6 +31,9 @@ namespace ExpandableListView.Tests
                 (economics[0].Title, economics[0].Author, economics[0].ShelfCode));
             Assert.Equal(("الإحصاء", "علان", "1-105-0064"),
                 (economics[59].Title, economics[59].Author, economics[59].ShelfCode));
+            // The English group lists each of its books once, under shelf codes 1-701-0001 to 1-701-0212.
+            Assert.Equal(Enumerable.Range(1, 212).Select(number => $"1-701-{number:0000}"),
+                list[2].Select(book => book.ShelfCode));
         }
 
         [Fact]
