@@ -248,21 +248,6 @@ namespace ExpandableListView.ViewModel
                 },
             };
 
-            // These books are created once and held in locals, and the group below lists each of
-            // them once, between its inline books 1-701-0079 and 1-701-0090.
-            var writingForBusiness = new Country("Writing English for business", "Bernard Bater & Gerald  Lees", "1-701-0080");
-            var communicativeGrammar = new Country("A communicative grammar of English", "Geoffrey  Leech  Fan  Svartvik", "1-701-0081");
-            var studentsGrammar = new Country("A student's grammar of the English language", "Sidney Greenaum Randolph Quirk", "1-701-0082");
-            var advancedCourse = new Country("Advanced English course : study programmes", "The linguaphone   institute", "1-701-0083");
-            var advancedGrammar = new Country("Advanced grammar in use", "Martin Hewings", "1-701-0084");
-            var grammarAtoZ = new Country("An A-Z of English grammar & usage", "Geoffrey Leech Benita Cruickshank Roz Ivanic", "1-701-0085");
-            var functionalGrammar = new Country("An introduction to functional grammar", "M. A. K. Holliday", "1-701-0086");
-            var cambridgeGrammar = new Country("Cambridge grammar of English", "Cambridge", "1-701-0087");
-            var studyProgrammes = new Country("Courses and study Programmes in English ", "Study in the    Netherlands", "1-701-0088");
-            var englishSyntax = new Country("English syntax: A grammar for English language professionals", "Roderick A. Jacobs", "1-701-0089");
-
-            // This group holds the inline books and the shared instances declared above. Each
-            // listed reference adds one entry, so every shelf code shows in one row.
             var continent2 = new Continent
             {
                 Name = "اللغة الانجليزية",
@@ -347,16 +332,16 @@ namespace ExpandableListView.ViewModel
                     new Country("Second language writing", "Barbara Kroll", "1-701-0077"),
                     new Country("Writing", "Tricia Hedge", "1-701-0078"),
                     new Country("American cultural studies", "Neil Campbell Alasdairkean", "1-701-0079"),
-                    writingForBusiness,
-                    communicativeGrammar,
-                    studentsGrammar,
-                    advancedCourse,
-                    advancedGrammar,
-                    grammarAtoZ,
-                    functionalGrammar,
-                    cambridgeGrammar,
-                    studyProgrammes,
-                    englishSyntax,
+                    new Country("Writing English for business", "Bernard Bater & Gerald  Lees", "1-701-0080"),
+                    new Country("A communicative grammar of English", "Geoffrey  Leech  Fan  Svartvik", "1-701-0081"),
+                    new Country("A student's grammar of the English language", "Sidney Greenaum Randolph Quirk", "1-701-0082"),
+                    new Country("Advanced English course : study programmes", "The linguaphone   institute", "1-701-0083"),
+                    new Country("Advanced grammar in use", "Martin Hewings", "1-701-0084"),
+                    new Country("An A-Z of English grammar & usage", "Geoffrey Leech Benita Cruickshank Roz Ivanic", "1-701-0085"),
+                    new Country("An introduction to functional grammar", "M. A. K. Holliday", "1-701-0086"),
+                    new Country("Cambridge grammar of English", "Cambridge", "1-701-0087"),
+                    new Country("Courses and study Programmes in English ", "Study in the    Netherlands", "1-701-0088"),
+                    new Country("English syntax: A grammar for English language professionals", "Roderick A. Jacobs", "1-701-0089"),
                     new Country("Essentials of English grammar", "عمر سليم الاشهب", "1-701-0090"),
                     new Country(" The Gigher Education System in The Araab States ", "Suhib Qasem", "1-701-0091"),
                     new Country("Grammar for IELTS with answers", "Diana Hopkines Pauline  Cullen", "1-701-0092"),
